@@ -24,9 +24,9 @@ public class GetRewardThroughRewardedVideo : MonoBehaviour
     {
         // Starts from the saved balance, not the label: 1200 stored becomes 1700.
         int money = PlayerPrefs.GetInt("test");
-        int finalVAlue = 500;
-        finalVAlue = finalVAlue + money;
-        PlayerPrefs.SetInt("test", finalVAlue);
-        cash.text = finalVAlue.ToString();
+        int finalValue = 500;
+        finalValue = finalValue + money;
+        PlayerPrefs.SetInt("test", finalValue);
+        cash.text = finalValue.ToString();
     }
 }
